@@ -269,6 +269,7 @@ namespace Text_Editor
             this.editFindNext.ShortcutKeys = System.Windows.Forms.Keys.F3;
             this.editFindNext.Size = new System.Drawing.Size(167, 22);
             this.editFindNext.Text = "Fi&nd Next..";
+            this.editFindNext.Click += new System.EventHandler(this.editFindNext_Click);
             // 
             // editReplace
             // 

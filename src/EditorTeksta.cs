@@ -20,6 +20,8 @@ namespace Text_Editor
         /// </summary>
         String imeDatoteke;
         PrintDocument docToPrint = new PrintDocument();
+        String zadnjiTekst;                 //zadnja pretraga, koju ponavlja Find Next
+        bool zadnjePremaDolje, zadnjiCase;
 
         public EditorTeksta() //konstuktor
         {
@@ -57,8 +59,10 @@ namespace Text_Editor
 
                 try
                 {
-                    // LoadFile without a stream type expects RTF and throws on any other content.
-                    // The catch then loads the same file again as plain text.
+                    // LoadFile without a stream type expects RTF. Under Mono it does not throw on other
+                    // content, so content that does not begin with {\rtf is sent to the catch, which
+                    // loads the same file again as plain text.
+                    if (!File.ReadAllText(dialogOtvoriDatoteku.FileName).StartsWith(@"{\rtf")) throw new FormatException();
                     okvirTeksta.LoadFile(dialogOtvoriDatoteku.FileName);   //pokusava ucitati datoteku kao RTF
                 }
                 catch
@@ -88,6 +92,9 @@ namespace Text_Editor
         protected internal bool pronadiTekst(string tekstZaPronaci, bool pretrazivanjePremaDolje, bool pazitiNaCase)
         {
             int poznicaprvogkaraktera;
+            zadnjiTekst = tekstZaPronaci;
+            zadnjePremaDolje = pretrazivanjePremaDolje;
+            zadnjiCase = pazitiNaCase;
 
             StringComparison usporedba = (pazitiNaCase == false) ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture;
 
@@ -114,6 +121,25 @@ namespace Text_Editor
             // direction.
             okvirTeksta.SelectionStart = poznicaprvogkaraktera;
             okvirTeksta.SelectionLength = tekstZaPronaci.Length;
+            return true;
+        }
+
+        private void editFindNext_Click(object sender, EventArgs e) //funkcija ponavlja zadnju pretragu (Find Next)
+        {
+            if (zadnjiTekst == null) editFind_Click(sender, e);     //ako pretrage jos nije bilo, otvara se Find dijalog
+            else if (!pronadiTekst(zadnjiTekst, zadnjePremaDolje, zadnjiCase))
+                MessageBox.Show("Cannot find \"" + zadnjiTekst + "\"", "Editor Teksta", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        // metoda postavlja kursor na pocetak linije, brojene od nule kao u statusnoj traci
+        protected internal bool idiNaLiniju(int brojLinije)
+        {
+            int prviZnak = (brojLinije >= 0) ? okvirTeksta.GetFirstCharIndexFromLine(brojLinije) : -1;
+
+            if (prviZnak == -1) return false;                          // -1 znaci da linija ne postoji
+
+            okvirTeksta.SelectionStart = prviZnak;
+            okvirTeksta.SelectionLength = 0;
             return true;
         }
 
