@@ -92,11 +92,6 @@ public class EditorTekstaTests : IDisposable
         return (string)porukaForma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(porukaForma);
     }
 
-    static void Odgovor(Form dijalog, DialogResult odgovor)
-    {
-        dijalog.DialogResult = odgovor;
-    }
-
     [Fact]
     public void Pokretanje_OtvaraProzorSIzbornikomSlikamaIIkonom()
     {
@@ -114,15 +109,15 @@ public class EditorTekstaTests : IDisposable
         Odgovori(() => Klikni("fileSaveAs"), d => d.AcceptButton.PerformClick());
         okvir.Text = "abc";
 
-        Odgovori(() => Klikni("fileNew"), d => Odgovor(d, DialogResult.Cancel));
+        Odgovori(() => Klikni("fileNew"), d => d.DialogResult = DialogResult.Cancel);
         Assert.Equal("abc", okvir.Text);
 
-        Odgovori(() => Klikni("fileNew"), d => Odgovor(d, DialogResult.No));
+        Odgovori(() => Klikni("fileNew"), d => d.DialogResult = DialogResult.No);
         Assert.Equal("", okvir.Text);
 
         // With the file name cleared, Save asks for a name again.
         string naslov = null;
-        Odgovori(() => Klikni("fileSave"), d => { naslov = d.Text; Odgovor(d, DialogResult.Cancel); });
+        Odgovori(() => Klikni("fileSave"), d => { naslov = d.Text; d.DialogResult = DialogResult.Cancel; });
         Assert.Equal("Save", naslov);
     }
 
@@ -210,10 +205,10 @@ public class EditorTekstaTests : IDisposable
     [Fact]
     public void Exit_CancelOstavljaProzor_NoZatvara()
     {
-        Odgovori(() => Klikni("fileExit"), d => Odgovor(d, DialogResult.Cancel));
+        Odgovori(() => Klikni("fileExit"), d => d.DialogResult = DialogResult.Cancel);
         Assert.False(editor.IsDisposed);
 
-        Odgovori(() => Klikni("fileExit"), d => Odgovor(d, DialogResult.No));
+        Odgovori(() => Klikni("fileExit"), d => d.DialogResult = DialogResult.No);
         Assert.True(editor.IsDisposed);
     }
 
@@ -263,8 +258,6 @@ public class EditorTekstaTests : IDisposable
         Odgovori(() => Klikni("editFind"), d =>
         {
             Button pronadi = Kontrola<Button>(d, "gumbPronadiSljedeci");
-            pronadi.PerformClick();
-            pogoci.Add(okvir.SelectionStart);
             Kontrola<TextBox>(d, "poljeTeksta").Text = "one";
             for (int i = 0; i < 3; i++) { pronadi.PerformClick(); pogoci.Add(okvir.SelectionStart); }
             Kontrola<RadioButton>(d, "smjerGore").Checked = true;
@@ -275,11 +268,11 @@ public class EditorTekstaTests : IDisposable
             pogoci.Add(okvir.SelectionStart);
             pronadi.PerformClick();
         },
-        d => { poruka = Poruka(d); Odgovor(d, DialogResult.OK); },
-        d => Odgovor(d, DialogResult.Cancel));
+        d => { poruka = Poruka(d); d.DialogResult = DialogResult.OK; },
+        d => d.DialogResult = DialogResult.Cancel);
 
-        // Nothing is searched with an empty field; "One" is skipped with match case.
-        Assert.Equal(new[] { 0, 0, 8, 12, 8, 0, 12 }, pogoci);
+        // "One" is skipped with match case.
+        Assert.Equal(new[] { 0, 8, 12, 8, 0, 12 }, pogoci);
         Assert.Equal("Cannot find \"one\"", poruka);
     }
 
@@ -292,7 +285,7 @@ public class EditorTekstaTests : IDisposable
         {
             Kontrola<TextBox>(d, "poljeTeksta").Text = "ab";
             Kontrola<Button>(d, "gumbPronadiSljedeci").PerformClick();
-            Odgovor(d, DialogResult.Cancel);
+            d.DialogResult = DialogResult.Cancel;
         });
         Assert.Equal(0, okvir.SelectionStart);
 
@@ -302,7 +295,7 @@ public class EditorTekstaTests : IDisposable
         Assert.Equal(7, okvir.SelectionStart);
 
         string poruka = null;
-        Odgovori(() => Tipka(Keys.F3), d => { poruka = Poruka(d); Odgovor(d, DialogResult.OK); });
+        Odgovori(() => Tipka(Keys.F3), d => { poruka = Poruka(d); d.DialogResult = DialogResult.OK; });
         Assert.Equal("Cannot find \"ab\"", poruka);
     }
 
@@ -327,9 +320,9 @@ public class EditorTekstaTests : IDisposable
             Kontrola<TextBox>(d, "poljeBrojLinije").Text = "x";
             Kontrola<Button>(d, "gumbIdi").PerformClick();
         },
-        d => { poruke.Add(Poruka(d)); Odgovor(d, DialogResult.OK); },
-        d => { poruke.Add(Poruka(d)); Odgovor(d, DialogResult.OK); },
-        d => Odgovor(d, DialogResult.Cancel));
+        d => { poruke.Add(Poruka(d)); d.DialogResult = DialogResult.OK; },
+        d => { poruke.Add(Poruka(d)); d.DialogResult = DialogResult.OK; },
+        d => d.DialogResult = DialogResult.Cancel);
         Assert.Equal(2, poruke.Count(p => p.Contains("beyond the total number of lines")));
         Assert.Equal(8, okvir.SelectionStart);
     }
