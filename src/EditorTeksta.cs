@@ -22,6 +22,8 @@ namespace Text_Editor
         PrintDocument docToPrint = new PrintDocument();
         String zadnjiTekst;                 //zadnja pretraga, koju ponavlja Find Next
         bool zadnjePremaDolje, zadnjiCase;
+        bool spremljeno;                    //Save As je zapisao datoteku
+        int sljedecaLinija;                 //prva linija teksta koja jos nije ispisana
 
         public EditorTeksta() //konstuktor
         {
@@ -146,18 +148,24 @@ namespace Text_Editor
         private void printDocument_PrintPage(Object sender, PrintPageEventArgs e)
         {
             Graphics graficki = e.Graphics;
-            // The whole text is drawn in one call from the top-left corner of the page.
-            graficki.DrawString(okvirTeksta.Text, okvirTeksta.Font, Brushes.Black, 0, 0);
+            // Each page is drawn in one call from its top-left corner and holds as many lines as fit
+            // in the height inside the margins. Another page is asked for while lines remain.
+            String[] linije = okvirTeksta.Text.Split('\n');
+            int brojLinija = Math.Min(Math.Max(1, (int)(e.MarginBounds.Height / okvirTeksta.Font.GetHeight(graficki))), linije.Length - sljedecaLinija);
+            graficki.DrawString(String.Join("\n", linije, sljedecaLinija, brojLinija), okvirTeksta.Font, Brushes.Black, 0, 0);
+            sljedecaLinija += brojLinija;
+            e.HasMorePages = sljedecaLinija < linije.Length;
         }
 
         private void filePrint_Click(object sender, EventArgs e) //funkcija za ispisavanje teksta (print)
         {
+            docToPrint.PrintPage -= new PrintPageEventHandler(printDocument_PrintPage);
             docToPrint.PrintPage += new PrintPageEventHandler(printDocument_PrintPage);
             dialogPrint.Document = docToPrint;
 
             if (dialogPrint.ShowDialog() == DialogResult.OK)
             {
-
+                sljedecaLinija = 0;
                 docToPrint.Print();
             }
         }
@@ -167,8 +175,7 @@ namespace Text_Editor
 
             dialogPostaviStranicu.PageSettings = new PageSettings();
             dialogPostaviStranicu.PrinterSettings = docToPrint.PrinterSettings;
-            dialogPostaviStranicu.ShowDialog();
-            if (dialogPostaviStranicu.PageSettings != null)
+            if (dialogPostaviStranicu.ShowDialog() == DialogResult.OK && dialogPostaviStranicu.PageSettings != null)
             {
                 // The chosen settings become the defaults for later printing through docToPrint.
                 docToPrint.DefaultPageSettings = dialogPostaviStranicu.PageSettings;
@@ -197,9 +204,8 @@ namespace Text_Editor
             if (dialogSpremiDatoteku.ShowDialog() == DialogResult.OK)           //Ukoliko se u dijalogu za spremanje datoteke pritisne OK, uvjet je istinit
             {
 
-                // StreamReader opens the file with read sharing only, so a writer could not open
-                // the same file while the reader is held. It has to be closed before the
-                // StreamWriter is created.
+                // The reader held on the last saved file lets others read and write it, and it is
+                // closed before the StreamWriter is created.
                 if (procitajDatoteku != null) procitajDatoteku.Close();                         //Ukoliko je datoteka otvorena, zatvori je
 
                 zapisner = new StreamWriter(dialogSpremiDatoteku.FileName);                     //otvara se datoteka za zapisivanje
@@ -211,12 +217,13 @@ namespace Text_Editor
 
 
                 // A reader stays open on the saved file until the next save closes it.
-                procitajDatoteku = new StreamReader(dialogSpremiDatoteku.FileName);             //otvorenje readera i unosenje u memoriju
+                procitajDatoteku = new StreamReader(new FileStream(dialogSpremiDatoteku.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)); //otvorenje readera i unosenje u memoriju
                 imeDatoteke = dialogSpremiDatoteku.FileName;                                    //sprema se ime datoteke u bufferu
                 // The title keeps only the part after the last backslash. "C:\docs\a.txt" gives
                 // "a.txt - Editor Teksta". With no backslash, LastIndexOf returns -1, the start
                 // becomes 0, and the whole name is used.
                 this.Text = dialogSpremiDatoteku.FileName.Substring(dialogSpremiDatoteku.FileName.LastIndexOf('\\') + 1) + " - Editor Teksta";
+                spremljeno = true;
 
             }
         }
@@ -242,7 +249,7 @@ namespace Text_Editor
                 zapisner.Close();                                                              //zatvaranje zapisnera
 
 
-                procitajDatoteku = new StreamReader(imeDatoteke);                              //otvorenje readera i unosenje u memoriju
+                procitajDatoteku = new StreamReader(new FileStream(imeDatoteke, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)); //otvorenje readera i unosenje u memoriju
                 this.Text = imeDatoteke.Substring(imeDatoteke.LastIndexOf('\\') + 1) + " - Editor Teksta";
             }
         }
@@ -353,9 +360,14 @@ namespace Text_Editor
         private void Editor_Texta_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult pitanje = upitSpremitiPromjene(); //poziva metodu prilikom zatvaranja editora teksta i promjene spremljene
-            // Yes saves through Save As and then lets the form close. Cancel keeps the form open.
-            // No closes it without saving.
-            if (pitanje == DialogResult.Yes) fileSaveAs_Click(sender, e);
+            // Yes saves through Save As and then lets the form close, or keeps it open if Save As
+            // is cancelled. Cancel keeps the form open. No closes it without saving.
+            if (pitanje == DialogResult.Yes)
+            {
+                spremljeno = false;
+                fileSaveAs_Click(sender, e);
+                e.Cancel = !spremljeno;
+            }
             else if (pitanje == DialogResult.Cancel)
             {
                 e.Cancel = true;

@@ -183,7 +183,8 @@ public class EditorTekstaTests : IDisposable
         string pdfMapa = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
         Directory.CreateDirectory(pdfMapa);
         DateTime pocetak = DateTime.Now.AddSeconds(-1);
-        okvir.Text = "prva linija ispisa\ndruga linija ispisa";
+        // More lines than one page holds, so the last line falls on a later page.
+        okvir.Text = "prva linija ispisa\ndruga linija ispisa" + string.Concat(Enumerable.Range(3, 98).Select(i => "\nlinija " + i));
 
         Odgovori(() => Klikni("filePrint"), d => d.AcceptButton.PerformClick());
 
@@ -200,12 +201,17 @@ public class EditorTekstaTests : IDisposable
         string tekst = pdftotext.StandardOutput.ReadToEnd();
         pdftotext.WaitForExit();
         Assert.Contains("prva linija ispisa\ndruga linija ispisa", tekst);
+        Assert.Contains("linija 100", tekst);
     }
 
     [Fact]
     public void Exit_CancelOstavljaProzor_NoZatvara()
     {
         Odgovori(() => Klikni("fileExit"), d => d.DialogResult = DialogResult.Cancel);
+        Assert.False(editor.IsDisposed);
+
+        // Yes, then Cancel in Save As, keeps the unsaved text open.
+        Odgovori(() => Klikni("fileExit"), d => d.DialogResult = DialogResult.Yes, d => d.DialogResult = DialogResult.Cancel);
         Assert.False(editor.IsDisposed);
 
         Odgovori(() => Klikni("fileExit"), d => d.DialogResult = DialogResult.No);
