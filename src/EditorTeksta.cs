@@ -36,8 +36,7 @@ namespace Text_Editor
         DialogResult upitSpremitiPromjene() //definiranje upit o spremanju promjena
         {
 
-            DialogResult spremiPromjenaDialog = MessageBox.Show("Save changes to Document?", "Editor Teksta", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button3);
-            return spremiPromjenaDialog;
+            return MessageBox.Show("Save changes to Document?", "Editor Teksta", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button3);
         }
 
         private void fileExit_Click(object sender, EventArgs e) //funkcija koja se izvrsava kada korisnik klikne Exit u File izborniku
@@ -93,7 +92,7 @@ namespace Text_Editor
         // metoda pronalazi text unutar editora i oznacava ga
         protected internal bool pronadiTekst(string tekstZaPronaci, bool pretrazivanjePremaDolje, bool pazitiNaCase)
         {
-            int poznicaprvogkaraktera;
+            int pozicijaPrvogKaraktera;
             zadnjiTekst = tekstZaPronaci;
             zadnjePremaDolje = pretrazivanjePremaDolje;
             zadnjiCase = pazitiNaCase;
@@ -105,7 +104,7 @@ namespace Text_Editor
                 // The forward search starts just past the current selection, so the hit that was
                 // just selected is skipped and repeated calls walk through the text. Example:
                 // SelectionStart 5 and SelectionLength 3 search from index 8.
-                poznicaprvogkaraktera = okvirTeksta.Text.IndexOf(tekstZaPronaci, okvirTeksta.SelectionStart + okvirTeksta.SelectionLength, usporedba);
+                pozicijaPrvogKaraktera = okvirTeksta.Text.IndexOf(tekstZaPronaci, okvirTeksta.SelectionStart + okvirTeksta.SelectionLength, usporedba);
             }
             else
             {
@@ -114,14 +113,14 @@ namespace Text_Editor
                 // at 10 it covers indices 9 down to 0, and a match must fit inside that range. At
                 // caret 0 there is nothing to search, so -1 is returned without calling
                 // LastIndexOf, which would throw for a start index of -1.
-                poznicaprvogkaraktera = (okvirTeksta.SelectionStart > 0) ? okvirTeksta.Text.LastIndexOf(tekstZaPronaci, okvirTeksta.SelectionStart - 1, okvirTeksta.SelectionStart, usporedba) : -1;
+                pozicijaPrvogKaraktera = (okvirTeksta.SelectionStart > 0) ? okvirTeksta.Text.LastIndexOf(tekstZaPronaci, okvirTeksta.SelectionStart - 1, okvirTeksta.SelectionStart, usporedba) : -1;
             }
 
-            if (poznicaprvogkaraktera == -1) return false;             // -1 dolazi od IndexOf funkcije, ukoliko nema treazenog teksta za pretrazivanje prema dole
+            if (pozicijaPrvogKaraktera == -1) return false;             // -1 dolazi od IndexOf funkcije, ukoliko nema treazenog teksta za pretrazivanje prema dole
 
             // Selecting the match is what moves the starting point for the next search in either
             // direction.
-            okvirTeksta.SelectionStart = poznicaprvogkaraktera;
+            okvirTeksta.SelectionStart = pozicijaPrvogKaraktera;
             okvirTeksta.SelectionLength = tekstZaPronaci.Length;
             return true;
         }
