@@ -46,10 +46,10 @@ namespace Text_Editor
             this.formatItem = new System.Windows.Forms.ToolStripMenuItem();
             this.formatWordWrap = new System.Windows.Forms.ToolStripMenuItem();
             this.formatFont = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileView = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewStatusBar = new System.Windows.Forms.ToolStripMenuItem();
-            this.vievQLaunch = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewQLaunch = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpHelpTopics = new System.Windows.Forms.ToolStripMenuItem();
             this.helpAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.okvirTeksta = new System.Windows.Forms.RichTextBox();
@@ -93,8 +93,8 @@ namespace Text_Editor
             this.fileItem,
             this.editItem,
             this.formatItem,
-            this.fileView,
-            this.fileHelp});
+            this.viewItem,
+            this.helpItem});
             this.glavniMenu.Location = new System.Drawing.Point(0, 0);
             this.glavniMenu.Name = "glavniMenu";
             this.glavniMenu.Size = new System.Drawing.Size(792, 24);
@@ -332,15 +332,15 @@ namespace Text_Editor
             this.formatFont.Text = "&Font";
             this.formatFont.Click += new System.EventHandler(this.formatFont_Click);
             // 
-            // fileView
+            // viewItem
             // 
-            this.fileView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.viewItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.viewStatusBar,
-            this.vievQLaunch});
-            this.fileView.Name = "fileView";
-            this.fileView.Size = new System.Drawing.Size(41, 20);
-            this.fileView.Text = "&View";
-            this.fileView.Click += new System.EventHandler(this.vievToolStripMenuItem_Click);
+            this.viewQLaunch});
+            this.viewItem.Name = "viewItem";
+            this.viewItem.Size = new System.Drawing.Size(41, 20);
+            this.viewItem.Text = "&View";
+            this.viewItem.Click += new System.EventHandler(this.viewItem_Click);
             // 
             // viewStatusBar
             // 
@@ -349,21 +349,21 @@ namespace Text_Editor
             this.viewStatusBar.Text = "&Status Bar";
             this.viewStatusBar.Click += new System.EventHandler(this.viewStatusBar_Click);
             // 
-            // vievQLaunch
+            // viewQLaunch
             // 
-            this.vievQLaunch.Name = "vievQLaunch";
-            this.vievQLaunch.Size = new System.Drawing.Size(148, 22);
-            this.vievQLaunch.Text = "Quic&k Launch";
-            this.vievQLaunch.Click += new System.EventHandler(this.vievQLaunch_Click);
+            this.viewQLaunch.Name = "viewQLaunch";
+            this.viewQLaunch.Size = new System.Drawing.Size(148, 22);
+            this.viewQLaunch.Text = "Quic&k Launch";
+            this.viewQLaunch.Click += new System.EventHandler(this.viewQLaunch_Click);
             // 
-            // fileHelp
+            // helpItem
             // 
-            this.fileHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpHelpTopics,
             this.helpAbout});
-            this.fileHelp.Name = "fileHelp";
-            this.fileHelp.Size = new System.Drawing.Size(43, 20);
-            this.fileHelp.Text = " &Help";
+            this.helpItem.Name = "helpItem";
+            this.helpItem.Size = new System.Drawing.Size(43, 20);
+            this.helpItem.Text = " &Help";
             // 
             // helpHelpTopics
             // 
@@ -660,8 +660,8 @@ namespace Text_Editor
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.RichTextBox okvirTeksta;
         private System.Windows.Forms.OpenFileDialog dialogOtvoriDatoteku;
-        private System.Windows.Forms.ToolStripMenuItem fileView;
-        private System.Windows.Forms.ToolStripMenuItem fileHelp;
+        private System.Windows.Forms.ToolStripMenuItem viewItem;
+        private System.Windows.Forms.ToolStripMenuItem helpItem;
         private System.Windows.Forms.ToolStripMenuItem fileSave;
         private System.Windows.Forms.ToolStripMenuItem fileSaveAs;
         private System.Windows.Forms.ToolStripMenuItem filePageSetup;
@@ -697,7 +697,7 @@ namespace Text_Editor
         private System.Windows.Forms.ToolStripButton QLsave;
         private System.Windows.Forms.ToolStripButton QLopen;
         private System.Windows.Forms.ToolStripButton QLPrint;
-        private System.Windows.Forms.ToolStripMenuItem vievQLaunch;
+        private System.Windows.Forms.ToolStripMenuItem viewQLaunch;
         private System.Windows.Forms.ToolStrip QLtoolstrip;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;

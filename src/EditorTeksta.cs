@@ -76,7 +76,7 @@ namespace Text_Editor
 
             }
         }
-        private void vievToolStripMenuItem_Click(object sender, EventArgs e)
+        private void viewItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -386,7 +386,7 @@ namespace Text_Editor
             Process.Start("IExplore.exe", "http://www.microsoft.com/resources/documentation/windows/xp/all/proddocs/en-us/app_notepad.mspx?mfr=true");
         }
 
-        private void vievQLaunch_Click(object sender, EventArgs e) //funkcija za oznacavanje Quick Launch iz izbornika View
+        private void viewQLaunch_Click(object sender, EventArgs e) //funkcija za oznacavanje Quick Launch iz izbornika View
         {
             if (QLtoolstrip.Visible == false)
                 QLtoolstrip.Visible = true;

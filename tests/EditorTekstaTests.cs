@@ -392,11 +392,11 @@ public class EditorTekstaTests : IDisposable
     [Fact]
     public void QuickLaunch_PrebacujeTraku_GumbRadiPosaoIzbornika()
     {
-        Klikni("vievQLaunch");
+        Klikni("viewQLaunch");
         Assert.True(Polje<ToolStrip>("QLtoolstrip").Visible);
         Polje<ToolStripButton>("QlSbar").PerformClick();
         Assert.True(Polje<StatusStrip>("statusBar").Visible);
-        Klikni("vievQLaunch");
+        Klikni("viewQLaunch");
         Assert.False(Polje<ToolStrip>("QLtoolstrip").Visible);
     }
 
