@@ -638,7 +638,7 @@ namespace Text_Editor
             this.MinimumSize = new System.Drawing.Size(400, 300);
             this.Name = "EditorTeksta";
             this.Text = "Editor Teksta";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Editor_Texta_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditorTeksta_FormClosing);
             this.glavniMenu.ResumeLayout(false);
             this.glavniMenu.PerformLayout();
             this.DklikMenu.ResumeLayout(false);

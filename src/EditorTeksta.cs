@@ -45,7 +45,7 @@ namespace Text_Editor
             Close(); //zatvaranje aktivnog dokumenta
         }
 
-        private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void dialogOtvoriDatoteku_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
             dialogOtvoriDatoteku.ShowDialog();
@@ -356,7 +356,7 @@ namespace Text_Editor
             GDialog.ShowDialog();
         }
 
-        private void Editor_Texta_FormClosing(object sender, FormClosingEventArgs e)
+        private void EditorTeksta_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult pitanje = upitSpremitiPromjene(); //poziva metodu prilikom zatvaranja editora teksta i promjene spremljene
             // Yes saves through Save As and then lets the form close, or keeps it open if Save As
